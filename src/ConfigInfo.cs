@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 namespace Run
 {
@@ -14,9 +15,9 @@ namespace Run
         public static string DotNetShowHelpUrl = "http://updates.example/#down";
         /// <summary>
         /// Resolved once from the startup folder when the class is first used; the trailing
-        /// backslash lets BinMainFileName be appended directly.
+        /// separator lets BinMainFileName be appended directly.
         /// </summary>
-        public static string BinPath = Application.StartupPath + "\\Bin\\";
+        public static string BinPath = Path.Combine(Application.StartupPath, "Bin") + Path.DirectorySeparatorChar;
         public static string BinMainFileName = "FxQbs.exe";
         public static string BinMainFormName = "酷繁抢币助手";
         public static string UpdateCheckUrl = "http://updates.example/update.txt";

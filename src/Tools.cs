@@ -19,7 +19,7 @@ namespace Run
         public static bool GetDotNetVersion(string version)
         {
             string result = "0";
-            using (RegistryKey NDPKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, "").OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
+            using (RegistryKey NDPKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
             {
                 foreach (string versionKeyName in NDPKey.GetSubKeyNames())
                 {

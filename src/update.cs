@@ -49,7 +49,7 @@ namespace Run
             InitializeComponent();
             this.Size = new Size(360, 166);
 
-            Update._Ins = this;
+            _Ins = this;
             //开启主程序
             Tools.StartMainForm();
         }
