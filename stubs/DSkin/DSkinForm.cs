@@ -11,6 +11,7 @@ namespace DSkin.Forms
     {
         private SystemButton hoverButton;
         private SystemButton pressedButton;
+        private bool loaded;
 
         public DSkinForm()
         {
@@ -39,6 +40,18 @@ namespace DSkin.Forms
         public Point SystemButtonsOffset { get; set; }
         public SystemButton CloseBox { get; private set; }
         public SystemButton MinBox { get; private set; }
+
+        /// <summary>
+        /// Load 只引发一次，和 Windows 上一样；Mono 在 ShowInTaskbar 改变、重建句柄时会再次引发它
+        /// </summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (!loaded)
+            {
+                loaded = true;
+                base.OnLoad(e);
+            }
+        }
 
         /// <summary>
         /// 关闭按钮位于右上角，最小化按钮紧挨其左
