@@ -12,7 +12,7 @@ namespace Run
 
         public InstallNet()
         {
-            Icon = new System.Drawing.Icon("icon.ico");
+            Icon = new System.Drawing.Icon(System.IO.Path.Combine(Application.StartupPath, "icon.ico"));
             InitializeComponent();
             this.Size = new System.Drawing.Size(360, 166);
             _Ins = this;
@@ -62,6 +62,13 @@ namespace Run
                 },
                 new Tools.Action(() =>
                 {
+                    //下载失败时没有安装程序，显示失败界面
+                    if (!System.IO.File.Exists(savePath))
+                    {
+                        dSkinNewPanel2.Visible = false;
+                        dSkinNewPanel5.Visible = true;
+                        return;
+                    }
                     this.Invoke(new MethodInvoker(() =>
                     {
                         timer_check.Start();

@@ -42,8 +42,10 @@ namespace Run
                                 name = (string)subKey.GetValue("Version", "");
                                 if (string.Compare(name, result) > 0)
                                     result = name;
+                                subKey.Close();
                             }
                         }
+                        versionKey.Close();
                     }
                 }
             }
@@ -74,7 +76,16 @@ namespace Run
                 webClient.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler((sender, e) =>
                 {
                     // The completed callback runs even when the download failed or was cancelled;
-                    // the error in e is not passed on.
+                    // the error in e is not passed on, but the incomplete file is deleted first, so
+                    // the callback finds no file. A file that can't be deleted is left as it is.
+                    if (e.Error != null || e.Cancelled)
+                    {
+                        try
+                        {
+                            File.Delete(savefile);
+                        }
+                        catch { }
+                    }
                     form.Invoke(downloadFileCompleted);
                 });
             }
@@ -95,10 +106,12 @@ namespace Run
             request.Method = "GET";
             request.ContentType = "text/html;charset=UTF-8";
 
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            Stream myResponseStream = response.GetResponseStream();
-            StreamReader myStreamReader = new StreamReader(myResponseStream, System.Text.Encoding.UTF8);
-            return myStreamReader.ReadToEnd();
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+            {
+                Stream myResponseStream = response.GetResponseStream();
+                StreamReader myStreamReader = new StreamReader(myResponseStream, System.Text.Encoding.UTF8);
+                return myStreamReader.ReadToEnd();
+            }
         }
         /// <summary>
         /// 获取指定路径的文件版本信息

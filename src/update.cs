@@ -45,7 +45,7 @@ namespace Run
         /// </summary>
         public Update()
         {
-            this.Icon = new Icon("icon.ico");
+            this.Icon = new Icon(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "icon.ico"));
             InitializeComponent();
             this.Size = new Size(360, 166);
 
@@ -64,8 +64,13 @@ namespace Run
             dSkinButton_run.Text += ConfigInfo.BinMainFormName;
             dSkinNewPanel1.Location = dSkinNewPanel2.Location = dSkinNewPanel3.Location = dSkinNewPanel4.Location = dSkinNewPanel5.Location = new Point(7, 66);
             {
-                //获取更新信息
-                string updatestr = Tools.HttpGet(ConfigInfo.UpdateCheckUrl);
+                //获取更新信息，获取失败时按空的更新信息显示出错界面
+                string updatestr = "";
+                try
+                {
+                    updatestr = Tools.HttpGet(ConfigInfo.UpdateCheckUrl);
+                }
+                catch { }
                 //解析更新信息
                 string[] updateinfo = updatestr.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var item in updateinfo)

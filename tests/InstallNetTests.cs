@@ -17,6 +17,7 @@ namespace Run.Tests
         public InstallNetTests()
         {
             TestRegistry.RecordDotNet4(false);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "icon.ico"), Path.Combine(Application.StartupPath, "icon.ico"), true);
             form = new InstallNet();
             form.Show();
         }
@@ -30,6 +31,15 @@ namespace Run.Tests
             Assert.True(Ui.WaitFor(() => Ui.Find(form, "dSkinNewPanel4").Visible));
             Assert.Equal("安装成功", Ui.Find(form, "dSkinLabel2").Text);
             Assert.True(Tools.GetDotNetVersion(ConfigInfo.DotNetVersion));
+        }
+
+        [Fact]
+        public void Install_InstallerNotServed_ShowsFailureAndRunsNothing()
+        {
+            ConfigInfo.DotNetDownLoadUrl = server.Url + "dotNetFx40.exe";
+            Ui.Click(form, "dSkinButton_confirm_yes");
+            Assert.True(Ui.WaitFor(() => Ui.Find(form, "dSkinNewPanel5").Visible));
+            Assert.False(Ui.Find(form, "dSkinNewPanel3").Visible);
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Run.Tests
@@ -18,6 +19,7 @@ namespace Run.Tests
         public UpdateTests()
         {
             Directory.CreateDirectory(ConfigInfo.BinPath);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "icon.ico"), Path.Combine(Application.StartupPath, "icon.ico"), true);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MainProgram.exe"), mainFile, true);
             ConfigInfo.UpdateCheckUrl = server.Url + "update.txt";
             Update._UpdateDic.Clear();
@@ -53,6 +55,14 @@ namespace Run.Tests
             Show("version|9.0.0.0\r\nupdate_explain|修正了若干问题\r\n");
             Assert.True(Ui.Find(form, "dSkinNewPanel4").Visible);
             Assert.Equal("解析更新文件出错", Ui.Find(form, "dSkinLabel2").Text);
+        }
+
+        [Fact]
+        public void Check_UpdateFileNotServed_ShowsParseError()
+        {
+            ConfigInfo.UpdateCheckUrl = server.Url + "missing.txt";
+            Show("");
+            Assert.True(Ui.Find(form, "dSkinNewPanel4").Visible);
         }
 
         [Fact]
