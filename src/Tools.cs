@@ -100,9 +100,7 @@ namespace Run
         /// <returns></returns>  
         public static string HttpGet(string url)
         {
-            string s = url;
-            HttpWebRequest request;
-            request = (HttpWebRequest)WebRequest.Create(s);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = "GET";
             request.ContentType = "text/html;charset=UTF-8";
 
@@ -120,11 +118,10 @@ namespace Run
         /// <returns></returns>
         public static FileVersionInfo GetFileVersionInfo(string path)
         {
-            FileInfo file = null;
             try
             {
-                file = new FileInfo(path);
-                if (file != null && file.Exists)
+                FileInfo file = new FileInfo(path);
+                if (file.Exists)
                 {
                     // Returns null, never throws, when the file is missing or the path is invalid.
                     return FileVersionInfo.GetVersionInfo(path);
@@ -156,8 +153,7 @@ namespace Run
             {
                 // CloseMainWindow returns false when there is no main window, and Kill then ends
                 // the process. Any error, such as a process never started, is swallowed.
-                bool result= _MainProcess.CloseMainWindow();
-                if (!result)
+                if (!_MainProcess.CloseMainWindow())
                 {
                     _MainProcess.Kill();
                 }

@@ -146,14 +146,14 @@ namespace Run
             string savepath = System.Windows.Forms.Application.StartupPath + "\\update_" + _UpdateDic["version"] + ".zip";
             new Thread(delegate ()
             {
-                Tools.DownloadFile(url, savepath, (new Action<int>((i) =>
+                Tools.DownloadFile(url, savepath, (i) =>
                 {
                     this.Invoke(new MethodInvoker(() =>
                     {
                         dSkinProgressBar_down.Value = i;
                         dSkinLabel_down.Text = i + "%";
                     }));
-                })), new Tools.Action(() =>
+                }, new Tools.Action(() =>
                 {
                     this.Invoke(new MethodInvoker(() =>
                     {
@@ -176,34 +176,24 @@ namespace Run
             new Thread(new ThreadStart(() =>
             {
                 //解压
-                MethodInvoker invoker_ok = null;
-                MethodInvoker invoker_error = null;
                 try
                 {
                     ZipHelper.UnZipFiles(filePath, System.Windows.Forms.Application.StartupPath + "\\", null);
-                    if (invoker_ok == null)
+                    //成功之后显示成功界面
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        //成功之后显示成功界面
-                        invoker_ok = new MethodInvoker(() =>
-                        {
-                            dSkinNewPanel3.Visible = false;
-                            dSkinNewPanel4.Visible = true;
-                        });
-                    }
-                    this.Invoke(invoker_ok);
+                        dSkinNewPanel3.Visible = false;
+                        dSkinNewPanel4.Visible = true;
+                    }));
                 }
                 catch
                 {
-                    if (invoker_error == null)
+                    //失败时显示失败界面
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        //失败时显示失败界面
-                        invoker_error = new MethodInvoker(() =>
-                        {
-                            dSkinNewPanel3.Visible = false;
-                            dSkinNewPanel5.Visible = true;
-                        });
-                    }
-                    this.Invoke(invoker_error);
+                        dSkinNewPanel3.Visible = false;
+                        dSkinNewPanel5.Visible = true;
+                    }));
                 }
             }))
             { IsBackground = true }.Start();
