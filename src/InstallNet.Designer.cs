@@ -352,8 +352,8 @@ namespace Run
             this.ShowShadow = true;
             this.SystemButtonsOffset = new System.Drawing.Point(8, 10);
             this.Text = "安装.NET Framework框架";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.InstallNet_FormClosing);
+            this.Load += new System.EventHandler(this.InstallNet_Load);
             this.dSkinNewPanel1.ResumeLayout(false);
             this.dSkinNewPanel2.ResumeLayout(false);
             this.dSkinNewPanel3.ResumeLayout(false);

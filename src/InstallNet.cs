@@ -19,7 +19,7 @@ namespace Run
             CheckTime = 3000;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void InstallNet_Load(object sender, EventArgs e)
         {
             dSkinButton_run.Text += ConfigInfo.BinMainFormName;
             dSkinNewPanel1.Location = new System.Drawing.Point(7, 66);
@@ -36,7 +36,7 @@ namespace Run
             Environment.Exit(0);
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void InstallNet_FormClosing(object sender, FormClosingEventArgs e)
         {
             Environment.Exit(0);
         }

@@ -93,9 +93,9 @@ namespace Run
                 if (_UpdateDic.ContainsKey("version") && _UpdateDic.ContainsKey("update_explain") && _UpdateDic.ContainsKey("update_package"))
                 {
                     //本地版本
-                    var localvesioninfo = Tools.GetFileVersionInfo(ConfigInfo.BinPath + ConfigInfo.BinMainFileName);
+                    var localVersionInfo = Tools.GetFileVersionInfo(ConfigInfo.BinPath + ConfigInfo.BinMainFileName);
                     //检查是否需要更新
-                    if (localvesioninfo != null && new Version(localvesioninfo.FileVersion) >= new Version(_UpdateDic["version"]))
+                    if (localVersionInfo != null && new Version(localVersionInfo.FileVersion) >= new Version(_UpdateDic["version"]))
                     {
                         //不需要更新
                         this.Close();

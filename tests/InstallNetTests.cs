@@ -53,7 +53,7 @@ namespace Run.Tests
         }
 
         /// <summary>
-        /// 只隐藏窗体：关闭它会结束进程（Form1_FormClosing）
+        /// 只隐藏窗体：关闭它会结束进程（InstallNet_FormClosing）
         /// </summary>
         public void Dispose()
         {
