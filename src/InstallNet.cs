@@ -16,7 +16,7 @@ namespace Run
             InitializeComponent();
             this.Size = new System.Drawing.Size(360, 166);
             _Ins = this;
-            CheckTime = 3000;
+            CheckTime = timer_check.Interval;
         }
 
         private void InstallNet_Load(object sender, EventArgs e)
@@ -83,7 +83,7 @@ namespace Run
 
         private void timer_check_Tick(object sender, EventArgs e)
         {
-            CheckTime += 3000;
+            CheckTime += timer_check.Interval;
 
             bool checkDotNetV40Result = Tools.GetDotNetVersion(ConfigInfo.DotNetVersion);
 
@@ -98,7 +98,7 @@ namespace Run
                 //十分钟
                 if (CheckTime >= 600000)
                 {
-                    CheckTime = 3000;
+                    CheckTime = timer_check.Interval;
                     timer_check.Stop();
                     dSkinNewPanel3.Visible = false;
                     dSkinNewPanel5.Visible = true;
