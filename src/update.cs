@@ -63,55 +63,53 @@ namespace Run
             this.ShowShadow = false;
             dSkinButton_run.Text += ConfigInfo.BinMainFormName;
             dSkinNewPanel1.Location = dSkinNewPanel2.Location = dSkinNewPanel3.Location = dSkinNewPanel4.Location = dSkinNewPanel5.Location = new Point(7, 66);
+            //获取更新信息，获取失败时按空的更新信息显示出错界面
+            string updatestr = "";
+            try
             {
-                //获取更新信息，获取失败时按空的更新信息显示出错界面
-                string updatestr = "";
+                updatestr = Tools.HttpGet(ConfigInfo.UpdateCheckUrl);
+            }
+            catch { }
+            //解析更新信息
+            string[] updateinfo = updatestr.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (var item in updateinfo)
+            {
+                //拆分版本信息
                 try
                 {
-                    updatestr = Tools.HttpGet(ConfigInfo.UpdateCheckUrl);
+                    string[] keyvalue = item.Split('|');
+                    _UpdateDic.Add(keyvalue[0], keyvalue[1]);
                 }
-                catch { }
-                //解析更新信息
-                string[] updateinfo = updatestr.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-                foreach (var item in updateinfo)
+                catch
                 {
-                    //拆分版本信息
-                    try
-                    {
-                        string[] keyvalue = item.Split('|');
-                        _UpdateDic.Add(keyvalue[0], keyvalue[1]);
-                    }
-                    catch
-                    {
-                        continue;
-                    }
+                    continue;
                 }
-                foreach (var item in _UpdateDic)
+            }
+            foreach (var item in _UpdateDic)
+            {
+                Console.WriteLine(item);
+            }
+            if (_UpdateDic.ContainsKey("version") && _UpdateDic.ContainsKey("update_explain") && _UpdateDic.ContainsKey("update_package"))
+            {
+                //本地版本
+                var localVersionInfo = Tools.GetFileVersionInfo(ConfigInfo.BinPath + ConfigInfo.BinMainFileName);
+                //检查是否需要更新
+                if (localVersionInfo != null && new Version(localVersionInfo.FileVersion) >= new Version(_UpdateDic["version"]))
                 {
-                    Console.WriteLine(item);
+                    //不需要更新
+                    this.Close();
                 }
-                if (_UpdateDic.ContainsKey("version") && _UpdateDic.ContainsKey("update_explain") && _UpdateDic.ContainsKey("update_package"))
-                {
-                    //本地版本
-                    var localVersionInfo = Tools.GetFileVersionInfo(ConfigInfo.BinPath + ConfigInfo.BinMainFileName);
-                    //检查是否需要更新
-                    if (localVersionInfo != null && new Version(localVersionInfo.FileVersion) >= new Version(_UpdateDic["version"]))
-                    {
-                        //不需要更新
-                        this.Close();
-                    }
-                    dSkinLabel_msg.Text = _UpdateDic["update_explain"];
-                    this.ShowInTaskbar = true;
-                    this.Visible = true;
-                    this.ShowShadow = true;
-                }
-                else
-                {
-                    //解析信息出错
-                    dSkinNewPanel1.Visible = dSkinNewPanel2.Visible = dSkinNewPanel3.Visible = false;
-                    dSkinNewPanel4.Visible = true;
-                    dSkinLabel2.Text = "解析更新文件出错";
-                }
+                dSkinLabel_msg.Text = _UpdateDic["update_explain"];
+                this.ShowInTaskbar = true;
+                this.Visible = true;
+                this.ShowShadow = true;
+            }
+            else
+            {
+                //解析信息出错
+                dSkinNewPanel1.Visible = dSkinNewPanel2.Visible = dSkinNewPanel3.Visible = false;
+                dSkinNewPanel4.Visible = true;
+                dSkinLabel2.Text = "解析更新文件出错";
             }
         }
 
